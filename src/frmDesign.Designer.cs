@@ -26,6 +26,15 @@ namespace DynamicHP
         }
 
         private System.ComponentModel.IContainer components;
+
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            ClientSize = new System.Drawing.Size(800, 450);
+            Name = "frmDesign";
+            Text = "Design";
+        }
+
         private string gPath = System.Windows.Forms.Application.StartupPath;
         public clsLog cLog = null;
         private DataSet DsDesignSet = new DataSet();

@@ -1,0 +1,6 @@
+namespace DynamicHP
+{
+    public class dgvDropDownCells
+    {
+    }
+}
